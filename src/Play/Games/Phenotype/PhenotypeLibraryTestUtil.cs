@@ -1,0 +1,16 @@
+using Google.Draroro.Shared.V1;
+using Google.Draroro.Utils;
+
+namespace Google.Play.Games.Phenotype
+{
+    public static class PhenotypeLibraryTestUtil
+    {
+        public static ExperimentFlagSnapshot GetDefaultSnapshot()
+        {
+            // Builds a library on the real interop without calling Initialize, then parses
+            // whatever state the native side returns.
+            var phenotype = new PhenotypeLibrary(new PhenotypeInterop());
+            return ExperimentFlagSnapshot.Parser.ParseFrom(phenotype.GetExperimentState());
+        }
+    }
+}
