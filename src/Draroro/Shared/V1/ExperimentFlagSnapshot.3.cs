@@ -11,15 +11,11 @@ namespace Google.Draroro.Shared.V1 {
   public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlagSnapshot> {
     #region Nested types
     /// <summary>Container for nested types declared in the ExperimentFlagSnapshot message type.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Features : pb::IMessage<Features> {
         #region Nested types
         /// <summary>Container for nested types declared in the Features message type.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class AppLibraryFeature : pb::IMessage<AppLibraryFeature> {

@@ -11,15 +11,11 @@ namespace Google.Draroro.Shared.V1 {
   public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlagSnapshot>
       , pb::IBufferMessage
   {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Features : pb::IMessage<ExperimentFlagSnapshot.Types.Features>
           , pb::IBufferMessage
       {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class KiwiEmulatorFeature : pb::IMessage<KiwiEmulatorFeature>
