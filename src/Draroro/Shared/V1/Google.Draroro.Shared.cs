@@ -187,7 +187,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[GpuMetricsFeatureFieldNumber]; }
+              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[13]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
