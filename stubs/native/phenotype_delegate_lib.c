@@ -18,6 +18,8 @@
 #include <string.h>
 #include <time.h>
 
+#include "utf16.h"
+
 #define STORAGE_MAGIC "PHENOSTB"
 #define STORAGE_HEADER_SIZE 16 /* magic, then the sync time as a little-endian int64 */
 #define EVENT_SYNC_COMPLETED 1
@@ -65,42 +67,6 @@ static int period_seconds = PERIOD_SECONDS;
 static char *account_id, *account_token;
 static pthread_t sync_thread;
 static bool sync_thread_running, sync_thread_stop;
-
-static char *utf16_to_utf8(const uint16_t *text)
-{
-    size_t length = 0;
-    while (text[length]) {
-        length++;
-    }
-    char *out = malloc(length * 3 + 1);
-    char *p = out;
-    if (!out) {
-        return NULL;
-    }
-    for (size_t i = 0; i < length; i++) {
-        uint32_t c = text[i];
-        if (c >= 0xD800 && c < 0xDC00 && text[i + 1] >= 0xDC00 && text[i + 1] < 0xE000) {
-            c = 0x10000 + ((c - 0xD800) << 10) + (text[++i] - 0xDC00);
-        }
-        if (c < 0x80) {
-            *p++ = (char)c;
-        } else if (c < 0x800) {
-            *p++ = (char)(0xC0 | c >> 6);
-            *p++ = (char)(0x80 | (c & 0x3F));
-        } else if (c < 0x10000) {
-            *p++ = (char)(0xE0 | c >> 12);
-            *p++ = (char)(0x80 | (c >> 6 & 0x3F));
-            *p++ = (char)(0x80 | (c & 0x3F));
-        } else {
-            *p++ = (char)(0xF0 | c >> 18);
-            *p++ = (char)(0x80 | (c >> 12 & 0x3F));
-            *p++ = (char)(0x80 | (c >> 6 & 0x3F));
-            *p++ = (char)(0x80 | (c & 0x3F));
-        }
-    }
-    *p = '\0';
-    return out;
-}
 
 /* Sends a message to the logging callback as a BSTR: UTF-16 after a 4-byte length in bytes. */
 static void log_message(const char *format, ...)
