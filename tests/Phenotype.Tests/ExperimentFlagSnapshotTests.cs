@@ -43,20 +43,29 @@ namespace Phenotype.Tests
         }
 
         [Fact]
-        public void EveryFieldOfEveryFeatureSurvivesARoundTripAlone()
+        public void EachFeatureAndEachOfItsFieldsSurvivesARoundTripAMergeAndAClone()
         {
             foreach (var type in typeof(Features.Types).GetNestedTypes())
             {
-                foreach (var property in type.GetProperties().Where(p => type.GetProperty("Has" + p.Name) != null))
+                var feature = typeof(Features).GetProperty(type.Name);
+                var fields = type.GetProperties().Where(p => type.GetProperty("Has" + p.Name) != null);
+                foreach (var property in fields.Prepend(null))
                 {
                     var message = (IMessage)Activator.CreateInstance(type);
-                    property.SetValue(message, Value(property.PropertyType));
-                    var set = type.GetProperties().Where(p => p.Name.StartsWith("Has") && (bool)p.GetValue(message));
-                    Assert.Equal(new[] { "Has" + property.Name }, set.Select(p => p.Name));
-                    var features = new Features();
-                    typeof(Features).GetProperty(type.Name).SetValue(features, message);
-                    var parsed = RoundTrip(new ExperimentFlagSnapshot { Features = features });
-                    Assert.Equal(Value(property.PropertyType), property.GetValue(typeof(Features).GetProperty(type.Name).GetValue(parsed.Features)));
+                    var snapshot = new ExperimentFlagSnapshot { Features = new Features() };
+                    feature.SetValue(snapshot.Features, message);
+                    if (property != null)
+                    {
+                        property.SetValue(message, Value(property.PropertyType));
+                        var set = type.GetProperties().Where(p => p.Name.StartsWith("Has") && (bool)p.GetValue(message));
+                        Assert.Equal(new[] { "Has" + property.Name }, set.Select(p => p.Name));
+                    }
+                    var parsed = RoundTrip(snapshot);
+                    Assert.Equal(property?.GetValue(message), property?.GetValue(feature.GetValue(parsed.Features)));
+                    var merged = new ExperimentFlagSnapshot();
+                    merged.MergeFrom(snapshot);
+                    Assert.Equal(snapshot, merged);
+                    Assert.Equal(snapshot, snapshot.Clone());
                 }
             }
         }

@@ -32,7 +32,6 @@ public static partial class ApplicationPropertiesReflection {
 }
 
 #region Messages
-[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class ApplicationProperties : pb::IMessage<ApplicationProperties>, pb::IBufferMessage {
   private static readonly pb::MessageParser<ApplicationProperties> _parser = new pb::MessageParser<ApplicationProperties>(() => new ApplicationProperties());
   private pb::UnknownFieldSet _unknownFields;

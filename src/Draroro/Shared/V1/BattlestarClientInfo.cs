@@ -32,7 +32,6 @@ public static partial class BattlestarClientInfoReflection {
 }
 
 #region Messages
-[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class BattlestarClientInfo : pb::IMessage<BattlestarClientInfo>, pb::IBufferMessage {
   private static readonly pb::MessageParser<BattlestarClientInfo> _parser = new pb::MessageParser<BattlestarClientInfo>(() => new BattlestarClientInfo());
   private pb::UnknownFieldSet _unknownFields;

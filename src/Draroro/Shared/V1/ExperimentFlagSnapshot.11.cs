@@ -13,7 +13,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
     public sealed partial class Features : pb::IMessage<Features>, pb::IBufferMessage {
       #region Nested types
       public static partial class Types {
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class FeedbackFeature : pb::IMessage<FeedbackFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<FeedbackFeature> _parser = new pb::MessageParser<FeedbackFeature>(() => new FeedbackFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -109,7 +108,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class GatewayFeature : pb::IMessage<GatewayFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<GatewayFeature> _parser = new pb::MessageParser<GatewayFeature>(() => new GatewayFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -205,7 +203,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class ClientFeature : pb::IMessage<ClientFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<ClientFeature> _parser = new pb::MessageParser<ClientFeature>(() => new ClientFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -301,7 +298,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class AuthFeature : pb::IMessage<AuthFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<AuthFeature> _parser = new pb::MessageParser<AuthFeature>(() => new AuthFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -397,7 +393,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class NetworkFeature : pb::IMessage<NetworkFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<NetworkFeature> _parser = new pb::MessageParser<NetworkFeature>(() => new NetworkFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -493,7 +488,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class NotificationsFeature : pb::IMessage<NotificationsFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<NotificationsFeature> _parser = new pb::MessageParser<NotificationsFeature>(() => new NotificationsFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -589,7 +583,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DevEditionFeature : pb::IMessage<DevEditionFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DevEditionFeature> _parser = new pb::MessageParser<DevEditionFeature>(() => new DevEditionFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -685,7 +678,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class AstcEmulationFeature : pb::IMessage<AstcEmulationFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<AstcEmulationFeature> _parser = new pb::MessageParser<AstcEmulationFeature>(() => new AstcEmulationFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -781,7 +773,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class PartnerTrackingFeature : pb::IMessage<PartnerTrackingFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<PartnerTrackingFeature> _parser = new pb::MessageParser<PartnerTrackingFeature>(() => new PartnerTrackingFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -877,7 +868,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class ReleaseNotesFeature : pb::IMessage<ReleaseNotesFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<ReleaseNotesFeature> _parser = new pb::MessageParser<ReleaseNotesFeature>(() => new ReleaseNotesFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -973,7 +963,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class SchedulingPriorityFeature : pb::IMessage<SchedulingPriorityFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<SchedulingPriorityFeature> _parser = new pb::MessageParser<SchedulingPriorityFeature>(() => new SchedulingPriorityFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1069,7 +1058,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class InstallationTrackingFeature : pb::IMessage<InstallationTrackingFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<InstallationTrackingFeature> _parser = new pb::MessageParser<InstallationTrackingFeature>(() => new InstallationTrackingFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1165,7 +1153,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class GraphicsDriverNudgesFeature : pb::IMessage<GraphicsDriverNudgesFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<GraphicsDriverNudgesFeature> _parser = new pb::MessageParser<GraphicsDriverNudgesFeature>(() => new GraphicsDriverNudgesFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1261,7 +1248,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class CrashReportFeature : pb::IMessage<CrashReportFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<CrashReportFeature> _parser = new pb::MessageParser<CrashReportFeature>(() => new CrashReportFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1357,7 +1343,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class SecurityScanFeature : pb::IMessage<SecurityScanFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<SecurityScanFeature> _parser = new pb::MessageParser<SecurityScanFeature>(() => new SecurityScanFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1453,7 +1438,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class OnboardingFeature : pb::IMessage<OnboardingFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<OnboardingFeature> _parser = new pb::MessageParser<OnboardingFeature>(() => new OnboardingFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1549,7 +1533,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class ThirdpartyNotificationsFeature : pb::IMessage<ThirdpartyNotificationsFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<ThirdpartyNotificationsFeature> _parser = new pb::MessageParser<ThirdpartyNotificationsFeature>(() => new ThirdpartyNotificationsFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1645,7 +1628,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class MultiWindowFeature : pb::IMessage<MultiWindowFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<MultiWindowFeature> _parser = new pb::MessageParser<MultiWindowFeature>(() => new MultiWindowFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1741,7 +1723,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class MultiAccountFeature : pb::IMessage<MultiAccountFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<MultiAccountFeature> _parser = new pb::MessageParser<MultiAccountFeature>(() => new MultiAccountFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1837,7 +1818,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class AdvancedControlsFeature : pb::IMessage<AdvancedControlsFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<AdvancedControlsFeature> _parser = new pb::MessageParser<AdvancedControlsFeature>(() => new AdvancedControlsFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -1933,7 +1913,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class InstallIntentAttributesFeature : pb::IMessage<InstallIntentAttributesFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<InstallIntentAttributesFeature> _parser = new pb::MessageParser<InstallIntentAttributesFeature>(() => new InstallIntentAttributesFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2029,7 +2008,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DynamicFpsCapFeature : pb::IMessage<DynamicFpsCapFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DynamicFpsCapFeature> _parser = new pb::MessageParser<DynamicFpsCapFeature>(() => new DynamicFpsCapFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2125,7 +2103,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class GoogleDesktopServicesFeature : pb::IMessage<GoogleDesktopServicesFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<GoogleDesktopServicesFeature> _parser = new pb::MessageParser<GoogleDesktopServicesFeature>(() => new GoogleDesktopServicesFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2221,7 +2198,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class SidebarFeature : pb::IMessage<SidebarFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<SidebarFeature> _parser = new pb::MessageParser<SidebarFeature>(() => new SidebarFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2317,7 +2293,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class NexusFeature : pb::IMessage<NexusFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<NexusFeature> _parser = new pb::MessageParser<NexusFeature>(() => new NexusFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2413,7 +2388,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DynastyMeleeFeature : pb::IMessage<DynastyMeleeFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DynastyMeleeFeature> _parser = new pb::MessageParser<DynastyMeleeFeature>(() => new DynastyMeleeFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2509,7 +2483,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class FixAutoUpdateFeature : pb::IMessage<FixAutoUpdateFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<FixAutoUpdateFeature> _parser = new pb::MessageParser<FixAutoUpdateFeature>(() => new FixAutoUpdateFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2605,7 +2578,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DynastyDeveloperInstalledWpkFeature : pb::IMessage<DynastyDeveloperInstalledWpkFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DynastyDeveloperInstalledWpkFeature> _parser = new pb::MessageParser<DynastyDeveloperInstalledWpkFeature>(() => new DynastyDeveloperInstalledWpkFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2701,7 +2673,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DynastyGameSessionFeature : pb::IMessage<DynastyGameSessionFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DynastyGameSessionFeature> _parser = new pb::MessageParser<DynastyGameSessionFeature>(() => new DynastyGameSessionFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2797,7 +2768,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class NaviAgentFeature : pb::IMessage<NaviAgentFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<NaviAgentFeature> _parser = new pb::MessageParser<NaviAgentFeature>(() => new NaviAgentFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2893,7 +2863,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class SplashScreenFeature : pb::IMessage<SplashScreenFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<SplashScreenFeature> _parser = new pb::MessageParser<SplashScreenFeature>(() => new SplashScreenFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -2989,7 +2958,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class SecureEnvFeature : pb::IMessage<SecureEnvFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<SecureEnvFeature> _parser = new pb::MessageParser<SecureEnvFeature>(() => new SecureEnvFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3085,7 +3053,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class PcsFeature : pb::IMessage<PcsFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<PcsFeature> _parser = new pb::MessageParser<PcsFeature>(() => new PcsFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3181,7 +3148,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DynastyContentSyncForPcFeature : pb::IMessage<DynastyContentSyncForPcFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DynastyContentSyncForPcFeature> _parser = new pb::MessageParser<DynastyContentSyncForPcFeature>(() => new DynastyContentSyncForPcFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3277,7 +3243,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class KiwiTombstonedFeature : pb::IMessage<KiwiTombstonedFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<KiwiTombstonedFeature> _parser = new pb::MessageParser<KiwiTombstonedFeature>(() => new KiwiTombstonedFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3373,7 +3338,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class KiwiEmulatorWindowFeature : pb::IMessage<KiwiEmulatorWindowFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<KiwiEmulatorWindowFeature> _parser = new pb::MessageParser<KiwiEmulatorWindowFeature>(() => new KiwiEmulatorWindowFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3469,7 +3433,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DevUaFeature : pb::IMessage<DevUaFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DevUaFeature> _parser = new pb::MessageParser<DevUaFeature>(() => new DevUaFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3565,7 +3528,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class PmiClientFeature : pb::IMessage<PmiClientFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<PmiClientFeature> _parser = new pb::MessageParser<PmiClientFeature>(() => new PmiClientFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3661,7 +3623,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class PcGamesEntitlementsFeature : pb::IMessage<PcGamesEntitlementsFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<PcGamesEntitlementsFeature> _parser = new pb::MessageParser<PcGamesEntitlementsFeature>(() => new PcGamesEntitlementsFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3757,7 +3718,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class AudioSmoothnessMetricsFeature : pb::IMessage<AudioSmoothnessMetricsFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<AudioSmoothnessMetricsFeature> _parser = new pb::MessageParser<AudioSmoothnessMetricsFeature>(() => new AudioSmoothnessMetricsFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3853,7 +3813,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class SystemUtilizationMonitorFeature : pb::IMessage<SystemUtilizationMonitorFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<SystemUtilizationMonitorFeature> _parser = new pb::MessageParser<SystemUtilizationMonitorFeature>(() => new SystemUtilizationMonitorFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -3949,7 +3908,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class PerfettoFeature : pb::IMessage<PerfettoFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<PerfettoFeature> _parser = new pb::MessageParser<PerfettoFeature>(() => new PerfettoFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4045,7 +4003,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class OpenGpgClientWithGameLaunchFeature : pb::IMessage<OpenGpgClientWithGameLaunchFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<OpenGpgClientWithGameLaunchFeature> _parser = new pb::MessageParser<OpenGpgClientWithGameLaunchFeature>(() => new OpenGpgClientWithGameLaunchFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4141,7 +4098,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class GuestFilesystemManagementFeature : pb::IMessage<GuestFilesystemManagementFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<GuestFilesystemManagementFeature> _parser = new pb::MessageParser<GuestFilesystemManagementFeature>(() => new GuestFilesystemManagementFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4237,7 +4193,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DeblurringFeature : pb::IMessage<DeblurringFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DeblurringFeature> _parser = new pb::MessageParser<DeblurringFeature>(() => new DeblurringFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4333,7 +4288,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class ThemeFeature : pb::IMessage<ThemeFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<ThemeFeature> _parser = new pb::MessageParser<ThemeFeature>(() => new ThemeFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4429,7 +4383,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class DeveloperModeFeature : pb::IMessage<DeveloperModeFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<DeveloperModeFeature> _parser = new pb::MessageParser<DeveloperModeFeature>(() => new DeveloperModeFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4525,7 +4478,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class BackgroundTraceTestFeature : pb::IMessage<BackgroundTraceTestFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<BackgroundTraceTestFeature> _parser = new pb::MessageParser<BackgroundTraceTestFeature>(() => new BackgroundTraceTestFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4621,7 +4573,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class EncryptionManagerFeature : pb::IMessage<EncryptionManagerFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<EncryptionManagerFeature> _parser = new pb::MessageParser<EncryptionManagerFeature>(() => new EncryptionManagerFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4717,7 +4668,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class RecorderFeature : pb::IMessage<RecorderFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<RecorderFeature> _parser = new pb::MessageParser<RecorderFeature>(() => new RecorderFeature());
           private pb::UnknownFieldSet _unknownFields;
@@ -4813,7 +4763,6 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           }
         }
 
-        [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
         public sealed partial class PerformanceCenterFeature : pb::IMessage<PerformanceCenterFeature>, pb::IBufferMessage {
           private static readonly pb::MessageParser<PerformanceCenterFeature> _parser = new pb::MessageParser<PerformanceCenterFeature>(() => new PerformanceCenterFeature());
           private pb::UnknownFieldSet _unknownFields;
