@@ -33,7 +33,6 @@ namespace Google.Protobuf
 
     public abstract class MessageParser
     {
-        internal abstract IMessage CreateTemplate();
     }
 
     public sealed class MessageParser<T> : MessageParser where T : IMessage<T>
@@ -44,8 +43,6 @@ namespace Google.Protobuf
         {
             this.factory = factory;
         }
-
-        internal override IMessage CreateTemplate() => factory();
 
         /// <summary>Parses a whole message; a stray end-group tag or a truncated field throws.</summary>
         public T ParseFrom(byte[] data)

@@ -20,12 +20,10 @@ namespace Google.Protobuf.Reflection
             : this(nestedEnums, extensions, nestedTypes)
         {
             ClrType = clrType;
-            Parser = parser;
             PropertyNames = propertyNames ?? new string[0];
         }
 
         internal Type ClrType { get; }
-        internal MessageParser Parser { get; }
         internal string[] PropertyNames { get; }
         internal GeneratedClrTypeInfo[] NestedTypes { get; }
     }
@@ -41,14 +39,8 @@ namespace Google.Protobuf.Reflection
             {
                 switch (tag)
                 {
-                    case 10:
-                        Name = input.ReadString();
-                        break;
-                    case 18:
-                        Package = input.ReadString();
-                        break;
                     case 34:
-                        messages.Add(new MessageDescriptor(input, this, null, Package, info.NestedTypes[messages.Count]));
+                        messages.Add(new MessageDescriptor(input, info.NestedTypes[messages.Count]));
                         break;
                     default:
                         input.SkipLastField();
@@ -58,8 +50,6 @@ namespace Google.Protobuf.Reflection
             MessageTypes = messages.AsReadOnly();
         }
 
-        public string Name { get; }
-        public string Package { get; }
         public IList<MessageDescriptor> MessageTypes { get; }
 
         public static FileDescriptor FromGeneratedCode(byte[] descriptorData, FileDescriptor[] dependencies,
@@ -71,13 +61,9 @@ namespace Google.Protobuf.Reflection
 
     public sealed class MessageDescriptor
     {
-        internal MessageDescriptor(CodedInputStream input, FileDescriptor file, MessageDescriptor containingType,
-            string scope, GeneratedClrTypeInfo info)
+        internal MessageDescriptor(CodedInputStream input, GeneratedClrTypeInfo info)
         {
-            File = file;
-            ContainingType = containingType;
             ClrType = info.ClrType;
-            Parser = info.Parser;
             var fields = new List<FieldDescriptor>();
             var nested = new List<MessageDescriptor>();
             int length = input.ReadLength();
@@ -88,13 +74,12 @@ namespace Google.Protobuf.Reflection
                 {
                     case 10:
                         Name = input.ReadString();
-                        FullName = string.IsNullOrEmpty(scope) ? Name : scope + "." + Name;
                         break;
                     case 18:
                         fields.Add(new FieldDescriptor(input, this, info.PropertyNames[fields.Count]));
                         break;
                     case 26:
-                        nested.Add(new MessageDescriptor(input, file, this, FullName, info.NestedTypes[nested.Count]));
+                        nested.Add(new MessageDescriptor(input, info.NestedTypes[nested.Count]));
                         break;
                     default:
                         input.SkipLastField();
@@ -107,11 +92,7 @@ namespace Google.Protobuf.Reflection
         }
 
         public string Name { get; }
-        public string FullName { get; }
-        public FileDescriptor File { get; }
-        public MessageDescriptor ContainingType { get; }
         public Type ClrType { get; }
-        public MessageParser Parser { get; }
 
         /// <summary>The fields in field-number order.</summary>
         public IList<FieldDescriptor> Fields { get; }
@@ -120,29 +101,18 @@ namespace Google.Protobuf.Reflection
 
     public sealed class FieldDescriptor
     {
-        /// <summary>The descriptor type code of a message field (FieldDescriptorProto.Type).</summary>
-        internal const int MessageType = 11;
-
         private readonly PropertyInfo property;
         private readonly PropertyInfo hasProperty;
 
         internal FieldDescriptor(CodedInputStream input, MessageDescriptor containingType, string propertyName)
         {
-            ContainingType = containingType;
-            PropertyName = propertyName;
             int end = input.ReadLength() + input.Position;
             while (input.Position < end)
             {
                 switch (input.ReadTag())
                 {
-                    case 10:
-                        Name = input.ReadString();
-                        break;
                     case 24:
                         FieldNumber = input.ReadInt32();
-                        break;
-                    case 40:
-                        FieldType = input.ReadInt32();
                         break;
                     case 82:
                         JsonName = input.ReadString();
@@ -156,12 +126,8 @@ namespace Google.Protobuf.Reflection
             hasProperty = containingType.ClrType.GetProperty("Has" + propertyName);
         }
 
-        public string Name { get; }
         public string JsonName { get; }
         public int FieldNumber { get; }
-        public int FieldType { get; }
-        public string PropertyName { get; }
-        public MessageDescriptor ContainingType { get; }
 
         internal object GetValue(IMessage message) => property.GetValue(message);
 
