@@ -1,6 +1,6 @@
 // Stand-in for the descriptor types of the maker's protobuf runtime, written from the calls in
 // src/. FileDescriptor.FromGeneratedCode reads the serialized file descriptor that a reflection
-// class embeds (names, fields and nested messages only). See README.md.
+// class embeds: message names, field numbers and JSON names, nested messages. See README.md.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
