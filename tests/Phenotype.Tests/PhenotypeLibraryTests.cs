@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using Google.Draroro.Shared.V1;
 using Google.Play.Games.Phenotype;
@@ -82,6 +83,23 @@ namespace Phenotype.Tests
             Assert.True(Sync());
             Assert.Equal(Snapshot(1), Cached());
             Assert.Contains("INFO PhenotypeLibrary: Initialized with storage file " + _storage, _stderr.ToString());
+        }
+
+        [Fact]
+        public void InitializeKeepsTheEventCallbackAliveForTheNativeSide()
+        {
+            var callback = InitializeWithAnEventCallback();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.True(callback.IsAlive);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private WeakReference InitializeWithAnEventCallback()
+        {
+            EventCallback callback = (eventCode, details) => _lastOutcome = eventCode > 0;
+            Assert.True(_phenotype.Initialize(LibraryPath, _storage, new BattlestarClientInfo(), new ApplicationProperties(), callback));
+            return new WeakReference(callback);
         }
 
         [Fact]

@@ -31,6 +31,10 @@ namespace Google.Play.Games.Phenotype
         private static readonly IPhenotypeInterop.LoggingCallback _libraryLoggingCallback =
             (message) => _log.Info($"{message}");
 
+        // The native side keeps the host's event callback and calls it later, so it is stored here
+        // for the same reason.
+        private EventCallback _eventCallback;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PhenotypeLibrary"/> class.
         /// </summary>
@@ -78,7 +82,8 @@ namespace Google.Play.Games.Phenotype
 
             // Both arrays are passed together with their own lengths, which the native side needs
             // in order to read them.
-            return _phenotypeInterop.Initialize(storageFilename, _libraryLoggingCallback, eventCallback,
+            _eventCallback = eventCallback;
+            return _phenotypeInterop.Initialize(storageFilename, _libraryLoggingCallback, _eventCallback,
                 serializedClientInfo, serializedClientInfo.Length, serializedApplicationProperties,
                 serializedApplicationProperties.Length);
         }
