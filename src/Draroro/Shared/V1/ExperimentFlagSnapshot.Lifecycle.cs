@@ -1,3 +1,4 @@
+#pragma warning disable 1591, 0612, 3021, 8981
 using pb = global::Google.Protobuf;
 
 namespace Google.Draroro.Shared.V1 {
