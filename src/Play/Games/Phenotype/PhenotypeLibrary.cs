@@ -106,7 +106,7 @@ namespace Google.Play.Games.Phenotype
                     int freeLibraryCalls = 0;
                     // FreeLibrary is called until it fails, so every outstanding reference count
                     // is dropped and the DLL is actually unloaded.
-                    while (Kernel32NativeMethods.Instance.FreeLibrary(handle) == true)
+                    while (Kernel32NativeMethods.Instance.FreeLibrary(handle))
                     {
                         freeLibraryCalls++;
                     }

@@ -1,5 +1,4 @@
 using Google.Draroro.Shared.V1;
-using Google.Draroro.Utils;
 
 namespace Google.Play.Games.Phenotype
 {
